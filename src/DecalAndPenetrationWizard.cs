@@ -8,3 +8,8 @@ public class DecalAndPenetrationWizard : MonoBehaviour
     /// </summary>
     public wizardScripts selectedScript = wizardScripts.UseDecals;
 }
+
+public enum wizardScripts
+{
+    UseDecals
+}

@@ -59,3 +59,8 @@ public class DecalManager : MonoBehaviour
         decalMax = localMax;
     }
 }
+
+public enum decalSets
+{
+    a
+}
