@@ -1,4 +1,4 @@
-// The engine's part, which Unity does in the game: creates the components, calls Start, then Update once a frame.
+// Does the engine's part: creates the components, calls Start, then Update once a frame.
 using System;
 using UnityEngine;
 

@@ -12,12 +12,11 @@ public class DecalManagerTests
         GameObject first = new GameObject(), second = new GameObject(), third = new GameObject();
         DecalManager.decalArray.AddRange(new[] { first, second, third });
         manager.Update();
-        Assert.True(first.destroyed);
-        Assert.False(second.destroyed || third.destroyed);
+        Assert.True(first.destroyed && !second.destroyed);
         manager.Update();
         manager.Update();
-        Assert.False(third.destroyed);
         Assert.Equal(new[] { third }, DecalManager.decalArray.ToArray());
+        Assert.False(third.destroyed);
     }
 
     [Fact]
