@@ -2,9 +2,9 @@
 using System;
 using UnityEngine;
 
-public static class Program
+public class Program
 {
-    public static void Main(string[] args)
+    static void Main(string[] args)
     {
         DecalManager manager = new DecalManager();
         manager.localMax = int.Parse(args[0]);

@@ -1,4 +1,4 @@
-// Stand-in for Unity (UnityEngine), Boo's runtime and UnityScript's Array: only what the scripts call.
+// Stand-in for Unity, Boo's runtime and UnityScript's Array: only what the scripts call.
 using System;
 
 namespace UnityEngine
