@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using UnityScript.Lang;
 
@@ -51,7 +50,7 @@ public class DecalManager : MonoBehaviour
         // Removes one mark per frame, taken from the front, so any excess drains over several
         // frames.
         if (decalArray.length > decalMax)
-            UnityEngine.Object.Destroy((UnityEngine.Object)RuntimeServices.Coerce(decalArray.Shift(), typeof(UnityEngine.Object)));
+            Destroy((UnityEngine.Object)decalArray.Shift());
     }
 
     public virtual void newMax()

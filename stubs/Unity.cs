@@ -1,5 +1,4 @@
-// Stand-in for Unity, Boo's runtime and UnityScript's Array: only what the scripts call.
-using System;
+// Stand-in for Unity and UnityScript's Array: only what the scripts call.
 
 namespace UnityEngine
 {
@@ -19,17 +18,6 @@ namespace UnityEngine
 
     public class GameObject : Object
     {
-    }
-}
-
-namespace Boo.Lang.Runtime
-{
-    public static class RuntimeServices
-    {
-        public static object Coerce(object value, Type toType)
-        {
-            return toType.IsInstanceOfType(value) ? value : Convert.ChangeType(value, toType);
-        }
     }
 }
 
